@@ -11,8 +11,7 @@ namespace Varia
         public static double Średnia<T>(this IEnumerable<T> dane)
         {
 
-            var x = dane;
-            var e = x.GetEnumerator();
+            var e = dane.GetEnumerator();
 
             double ś = 0;
             int c = 0;
@@ -32,8 +31,7 @@ namespace Varia
 
         public static double StdDev<T>(this IEnumerable<T> dane)
         {
-            var x = dane;
-            var e = x.GetEnumerator();
+            var e = dane.GetEnumerator();
 
             // The sequence is enumerated twice, once here for the mean and once in the loop below.
             double ś = dane.Średnia();
